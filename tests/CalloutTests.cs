@@ -295,7 +295,10 @@ public class CalloutTests : IDisposable
 			object[] tableArgs = types.Select(given).ToArray(), dictionaryArgs = types.Select(t => given(t == typeof(Hashtable) ? typeof(Dictionary<string, object>) : t)).ToArray();
 			Assert.Equal(byDictionary.Invoke(callout, dictionaryArgs), byTable.Invoke(callout, tableArgs));
 			for (int i = 0; i < types.Length; i++)
-				Assert.Equal(types[i] == typeof(Hashtable) ? 0 : dictionaryArgs[i], types[i] == typeof(Hashtable) ? ((Hashtable)tableArgs[i]).Count : tableArgs[i]);
+				if (types[i] == typeof(Hashtable))
+					Assert.Empty((Hashtable)tableArgs[i]);
+				else
+					Assert.Equal(dictionaryArgs[i], tableArgs[i]);
 		}
 	}
 }
