@@ -1743,77 +1743,77 @@ namespace mraddquickcd_
 		}
 		public bool BeginPerformTask_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool BeginPerformTask_End(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool EndPerformTask_Start(System.IAsyncResult ar)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool EndPerformTask_End(System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg,  ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref Boolean bServiceResult)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg,  ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg,  ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool EndPerformTask_After_ExecuteService(System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg,  ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref Boolean bServiceResult)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool EndPerformTask_ErrHdlr(System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool EndPerformTask_After_Context(System.IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg,  ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool BeginExecuteService_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool EndExecuteService_End(ref System.IAsyncResult ar)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Exception ex)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool EndExecuteService_ErrHdlr(ref System.IAsyncResult ar, ref System.Exception ex)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 		public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg,  ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref Boolean bServiceResult)
 		{
-			return ('1' == '1');
+			return true;
 		}
 
 	}
