@@ -51,12 +51,12 @@ static class Program
 		IScreenObjectLauncher launcher = null;
 		IDataBroker broker = null;
 
-		Print("1 construction", hooks.Constructor_Start(ref items), hooks.Constructor_After_AddViewInfo(ref items), hooks.Constructor_After_InitializeControls(ref items), hooks.Constructor_End(ref items));
+		Print("construction", hooks.Constructor_Start(ref items), hooks.Constructor_After_AddViewInfo(ref items), hooks.Constructor_After_InitializeControls(ref items), hooks.Constructor_End(ref items));
 		hooks.InitializeControls_Start(ref items); hooks.InitializeControls_End(ref items); hooks.InitializeControls_ErrHdlr(ref items, ref failure);
-		Print("2 control initialisation, exception after _ErrHdlr", failure.Message);
+		Print("control initialisation, exception after _ErrHdlr", failure.Message);
 		hooks.AddViewInfo_Start(ref items); hooks.AddViewInfo_After_Context(ref items, ref sessionManager, ref context); hooks.AddViewInfo_End(ref items, ref sessionManager, ref context);
-		Print("3 view information, session manager and context unchanged", sessionManager == manager && context == callout);
-		Print("12 preprocessing", hooks.PreProcess1_Start(ref items), screen.PreProcess1(), hooks.PreProcess1_End(ref items), hooks.PreProcess2_Start(ref items), screen.PreProcess2(),
+		Print("view information, session manager and context unchanged", sessionManager == manager && context == callout);
+		Print("preprocessing", hooks.PreProcess1_Start(ref items), screen.PreProcess1(), hooks.PreProcess1_End(ref items), hooks.PreProcess2_Start(ref items), screen.PreProcess2(),
 			hooks.PreProcess2_After_ExecuteService(ref items), hooks.PreProcess2_End(ref items), hooks.PreProcess3_Start(ref items), screen.PreProcess3(), hooks.PreProcess3_End(ref items));
 
 		var doc = new XmlDocument();
@@ -66,41 +66,41 @@ static class Program
 		hooks.GetScreenData_Start(ref tab, ref node, ref items); screen.GetScreenData(tab, node); hooks.GetScreenData_End(ref tab, ref node, ref items);
 		hooks.UpdateScreenData_Start(ref tab, ref node, ref items); hooks.UpdateScreenData_Inside_SelectCase_TabName(ref tab, ref node, ref items); screen.UpdateScreenData(tab, node); hooks.UpdateScreenData_End(ref tab, ref node, ref items);
 		hooks.GetTaskData_Start(ref tab, ref task, ref node); screen.GetTaskData(tab, task, node); hooks.GetTaskData_End(ref tab, ref task, ref node);
-		Print("11 screen data, node, tab and task name after", node.OuterXml, tab, task);
-		Print("5 control lookup", hooks.GetControl_Start(ref items, ref control), screen.GetControl(control), hooks.GetControl_End(ref items, ref control));
+		Print("screen data, node, tab and task name after", node.OuterXml, tab, task);
+		Print("control lookup", hooks.GetControl_Start(ref items, ref control), screen.GetControl(control), hooks.GetControl_End(ref items, ref control));
 
 		string link = "link1", item = control;
 		long instance = 1;
 		hooks.SetDataItem_Start(ref link, ref item, ref instance, ref value, ref items); screen.SetDataItem(link, item, instance, value); hooks.SetDataItem_End(ref link, ref item, ref instance, ref value, ref items);
-		Print("6 data items, then link, item, instance and value after", hooks.GetDataItem_Start(ref link, ref item, ref instance, ref items), screen.GetDataItem(link, item, instance),
+		Print("data items, then link, item, instance and value after", hooks.GetDataItem_Start(ref link, ref item, ref instance, ref items), screen.GetDataItem(link, item, instance),
 			screen.GetDataItemInstances(link, item), link, item, instance, value);
 		string variable = "userid";
-		Print("7 global variables", screen.GetVariable(variable), hooks.GetVariable(ref variable, ref items));
+		Print("global variables", screen.GetVariable(variable), hooks.GetVariable(ref variable, ref items));
 		context.SetContextValue("ouinstance", value);
 		string contextName = "ouinstance";
-		Print("13 context values", context.GetContextValue(contextName), hooks.GetContextValue_Start(ref contextName, ref items), hooks.GetContextValue_End(ref contextName, ref items));
+		Print("context values", context.GetContextValue(contextName), hooks.GetContextValue_Start(ref contextName, ref items), hooks.GetContextValue_End(ref contextName, ref items));
 
 		string url, service = eventName;
 		bool serviceResult = true;
 		bool start = hooks.PerformTask_Start(control, eventName, "", out url, ref items);
 		bool afterContext = hooks.PerformTask_After_Context(control, eventName, "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker);
 		bool beforeService = hooks.PerformTask_Before_ExecuteService(control, eventName, "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker);
-		Print("9 service call, then service name after", hooks.ExecuteService_Start(ref service), hooks.ExecuteService_End(ref service), service);
-		Print("8 task, then target URL and service result after", start, afterContext, beforeService,
+		Print("service call, then service name after", hooks.ExecuteService_Start(ref service), hooks.ExecuteService_End(ref service), service);
+		Print("task, then target URL and service result after", start, afterContext, beforeService,
 			hooks.PerformTask_After_ExecuteService(control, eventName, "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult),
 			screen.PerformTask(control, eventName, "", out url), hooks.PerformTask_End(control, eventName, "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult),
 			url, serviceResult);
 
 		var state = new VWRequestState();
 		IAsyncResult ar = null;
-		Print("10 asynchronous task", hooks.BeginPerformTask_Start(null, state, ref items), hooks.BeginExecuteService_Start(null, state), hooks.BeginPerformTask_End(null, state, ref items),
+		Print("asynchronous task", hooks.BeginPerformTask_Start(null, state, ref items), hooks.BeginExecuteService_Start(null, state), hooks.BeginPerformTask_End(null, state, ref items),
 			hooks.EndPerformTask_Start(ar), hooks.EndExecuteService_End(ref ar), hooks.EndPerformTask_End(ar, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
-		Print("14 display URL", hooks.GetDisplayURL_Start(ref tab), screen.GetDisplayURL(tab), hooks.GetDisplayURL_End(ref tab));
+		Print("display URL", hooks.GetDisplayURL_Start(ref tab), screen.GetDisplayURL(tab), hooks.GetDisplayURL_End(ref tab));
 		hooks.ResetControls_Start(ref items); screen.ResetControls(); hooks.ResetControls_End(ref items);
-		Console.WriteLine("4 reset: done");
+		Console.WriteLine("reset: done");
 
 		callout.FillMessageObject("example : PerformTask(sControlID = \"" + control + "\")", "ILBO0009", "reported inside the request");
-		Print("15 error reports, session message list", manager.Messages.Items.Count);
+		Print("error reports, session message list", manager.Messages.Items.Count);
 		foreach (var reported in manager.Messages.Items)
 			Print("   message", reported);
 		return 0;
